@@ -3,19 +3,17 @@ using UnityEngine;
 using Xunit;
 
 public class AlarmTests {
-	// Three alarm objects with an AudioSource each, as in the scene.
-	static GameObject[] Alarms (bool active, bool playing) {
+	// Three alarm objects whose sources play.
+	static GameObject[] Alarms (bool active) {
 		GameObject[] alarms = new GameObject[3];
 		for (int i = 0; i < 3; i++) {
 			alarms[i] = new GameObject ("Alarm" + (i + 1));
 			alarms[i].SetActive (active);
-			AudioSource source = alarms[i].AddComponent<AudioSource> ();
-			if (playing) source.Play ();
+			alarms[i].AddComponent<AudioSource> ().Play ();
 		}
 		return alarms;
 	}
 
-	// Sets the fields as the scene's inspector does.
 	static void Link (dynamic script, GameObject[] alarms) {
 		script.firstAlarm = alarms[0];
 		script.secondAlarm = alarms[1];
@@ -25,7 +23,7 @@ public class AlarmTests {
 	static AudioSource Source (GameObject alarm) { return alarm.GetComponent<AudioSource> (); }
 
 	static void PlaysAlone<T> (int own) where T : MonoBehaviour, new () {
-		GameObject[] alarms = Alarms (true, true);
+		GameObject[] alarms = Alarms (true);
 		dynamic script = alarms[own].AddComponent<T> ();
 		Link (script, alarms);
 		script.hangidavulcal ();
@@ -43,7 +41,7 @@ public class AlarmTests {
 
 	[Fact]
 	public void RingAndSilenceShowsTheAlarmsSilent () {
-		GameObject[] alarms = Alarms (false, true);
+		GameObject[] alarms = Alarms (false);
 		Davucall davul = new GameObject ("Davul").AddComponent<Davucall> ();
 		Link (davul, alarms);
 		davul.RingAndSilence ();
@@ -55,7 +53,7 @@ public class AlarmTests {
 
 	[Fact]
 	public void SusturlanSilencesOnlyItsOwnAlarm () {
-		GameObject[] alarms = Alarms (true, true);
+		GameObject[] alarms = Alarms (true);
 		alarms[0].AddComponent<Sustur> ().Susturlan ();
 		Assert.False (Source (alarms[0]).isPlaying);
 		Assert.True (Source (alarms[1]).isPlaying);
@@ -65,7 +63,7 @@ public class AlarmTests {
 	public void EachSceneButtonLoadsItsOwnIndex () {
 		SahnelerArasiGecis menu = new GameObject ("Menu").AddComponent<SahnelerArasiGecis> ();
 		Action[] buttons = { menu.SahneSifiraGec, menu.SahneBireGec, menu.SahneikiGec, menu.SahneucGec, menu.SahnedortGec, menu.SahnebesGec };
-		// From the last down, so that each index differs from the one loaded before.
+		// From the last down, so each index differs from the one before.
 		for (int index = 5; index >= 0; index--) {
 			buttons[index] ();
 			Assert.Equal (index, Application.loadedLevel);
