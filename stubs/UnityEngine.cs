@@ -1,8 +1,8 @@
-// A plain stand-in for the few Unity engine members that src/ calls; not the engine.
-// It keeps only the state the scripts change: a GameObject's components and whether it is active,
-// whether an AudioSource plays and loops, and the index of the scene last loaded. No sound, no
-// scenes, no frame loop.
+// A plain stand-in for the Unity engine members that src/ and example/ call; not the engine.
+// It keeps only the state the scripts change. No sound, no scenes, no frame loop.
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine {
 	public class Component {
@@ -40,10 +40,21 @@ namespace UnityEngine {
 			return null;
 		}
 
+		// Calls the public method of that name on every component that has one, as a button's click would.
+		public void SendMessage (string methodName) {
+			bool received = false;
+			foreach (Component component in components) {
+				MethodInfo method = component.GetType ().GetMethod (methodName);
+				if (method == null) continue;
+				method.Invoke (component, null);
+				received = true;
+			}
+			if (!received) throw new MissingMethodException (name, methodName);
+		}
 	}
 
 	public static class Application {
-		// The scene the app starts in is the first one, index 0.
+		// The app starts in scene 0.
 		public static int loadedLevel { get; private set; }
 		public static void LoadLevel (int index) { loadedLevel = index; }
 	}
